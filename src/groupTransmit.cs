@@ -81,9 +81,9 @@ namespace SimpleWinUSBDemo
 		  return newBitrateDataFlag;
 		}
 		
-		public void setBitrateFlag(bool passedInBitrate)
+		public void setBitrateFlag(bool passedInBitrateFlag)
 		{
-			newBitrateDataFlag = passedInBitrate;
+			newBitrateDataFlag = passedInBitrateFlag;
 		}
 				
 		/// <summary>
@@ -133,9 +133,9 @@ namespace SimpleWinUSBDemo
 		/// Unlike the other flags, this one is read through getTerminationDataFlag, not
 		/// getTerminationFlag.
 		/// </summary>
-		public void setTerminationFlag(bool passedInTermination)
+		public void setTerminationFlag(bool passedInTerminationFlag)
 		{
-			newTerminationDataFlag = passedInTermination;
+			newTerminationDataFlag = passedInTerminationFlag;
 		}
 		public void setTermination(byte passedInTermination)
 		{
